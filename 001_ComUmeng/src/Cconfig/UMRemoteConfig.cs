@@ -39,7 +39,7 @@ namespace Com.Umeng.Cconfig {
 			}
 		}
 
-		public static UMRemoteConfig? Instance {
+		public static unsafe UMRemoteConfig? Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.cconfig']/class[@name='UMRemoteConfig']/method[@name='getInstance' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/umeng/cconfig/UMRemoteConfig;", "")]
 			get {

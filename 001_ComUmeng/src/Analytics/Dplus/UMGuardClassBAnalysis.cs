@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Umeng.Analytics.Dplus {
 	[global::Android.Runtime.Register ("com/umeng/analytics/dplus/UMGuardClassBAnalysis", DoNotGenerateAcw=true)]
 	public partial class UMGuardClassBAnalysis : global::Java.Lang.Object {
-
+		static IntPtr __id;
 
 		/// <summary>
 		/// Looks the Java class up by its JNI name and caches the result in __id, so only the first

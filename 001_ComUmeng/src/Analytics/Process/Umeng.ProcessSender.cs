@@ -42,7 +42,7 @@ namespace Com.Umeng.Analytics.Process {
 			const string __id = "()V";
 			// StartCreateInstance uses GetType so a managed subclass creates an instance of its
 			// generated Java peer class rather than the base class.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args: null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// The handle is set between Start and Finish so the peer is registered before the Java
 			// constructor body runs and can call back into managed code.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
