@@ -28,6 +28,22 @@ namespace Java.Util {
 namespace Java.Util.Regex {
 	[Register ("java/util/regex/Pattern", DoNotGenerateAcw = true)]
 	public sealed class Pattern : Java.Lang.Object {
+		readonly string regex;
+
+		Pattern (string regex)
+		{
+			this.regex = regex;
+		}
+
+		public static Pattern Compile (string regex)
+		{
+			_ = new System.Text.RegularExpressions.Regex (regex);
+			return new Pattern (regex);
+		}
+
+		public string PatternString () => regex;
+
+		public bool Matches (string input) => System.Text.RegularExpressions.Regex.IsMatch (input, "^(?:" + regex + ")$");
 	}
 }
 
@@ -41,20 +57,9 @@ namespace Org.Json {
 	}
 }
 
-namespace Android.Content {
-	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public abstract class Context : Java.Lang.Object {
-	}
-}
-
 namespace Javax.Microedition.Khronos.Opengles {
 	[Register ("javax/microedition/khronos/opengles/GL10", "", "")]
 	public interface IGL10 : IJavaObject, Java.Interop.IJavaPeerable {
-	}
-}
-
-namespace Android.App {
-	public class Application {
 	}
 }
 

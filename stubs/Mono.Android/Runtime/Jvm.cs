@@ -108,8 +108,13 @@ namespace Android.Runtime {
 				return typeof (string);
 			if (name == "java/lang/Object")
 				return typeof (object);
-			return stubs.GetType (name.Replace ('/', '.').Replace ('$', '+')) ?? stubs.GetTypes ().FirstOrDefault (t => Registered (t) == name);
+			var full = name.Replace ('/', '.').Replace ('$', '+');
+			return AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (full)).FirstOrDefault (t => t != null && IsJavaSide (t))
+				?? stubs.GetTypes ().FirstOrDefault (t => Registered (t) == name);
 		}
+
+		/// <summary>A Java-side class: one of the jars', or the host app's own Java code, in a namespace spelled as its package.</summary>
+		static bool IsJavaSide (Type t) => char.IsLower (t.Namespace? [0] ?? 'A');
 
 		public static JavaClass ClassOf (object o)
 		{
@@ -193,7 +198,7 @@ namespace Android.Runtime {
 					if (Registered (t) is string n)
 						yield return n;
 			foreach (var t in Chain (o.GetType ()))
-				if (t == typeof (string) || t.Assembly == stubs && (Registered (t) != null || char.IsLower (t.Namespace? [0] ?? 'A')))
+				if (t == typeof (string) || t.Assembly == stubs && Registered (t) != null || IsJavaSide (t))
 					yield return JniName (t);
 		}
 
@@ -363,7 +368,9 @@ namespace Android.Runtime {
 
 		public static void Unbind (Java.Lang.Object peer, object? target)
 		{
-			if (target != null && peers.TryGetValue (target, out var p) && p == peer)
+			if (target is IManagedObject m && m.Peer == peer)
+				m.Peer = null;
+			else if (target != null && peers.TryGetValue (target, out var p) && p == peer)
 				peers.Remove (target);
 		}
 

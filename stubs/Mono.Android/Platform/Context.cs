@@ -1,0 +1,47 @@
+// Stand-in for Android's Context: the host app as the bound jars see it (package, manifest
+// meta-data, XML resources, shared preferences, its files folder). Application is the concrete
+// context a host or a test creates and describes.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Android.Content {
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object {
+		readonly Dictionary<string, Dictionary<string, string>> preferences = new ();
+
+		protected Context (string packageName, string filesDir)
+		{
+			PackageName = packageName;
+			FilesDir = new Java.IO.File (filesDir);
+		}
+
+		public string PackageName { get; }
+
+		public Java.IO.File FilesDir { get; }
+
+		/// <summary>XML resources by resource id, as their text.</summary>
+		public IDictionary<int, string> XmlResources { get; } = new Dictionary<int, string> ();
+
+		/// <summary>One live preferences file, key to value, made on first use.</summary>
+		public IDictionary<string, string> GetSharedPreferences (string name)
+		{
+			lock (preferences) {
+				if (!preferences.TryGetValue (name, out var values))
+					preferences [name] = values = new Dictionary<string, string> ();
+				return values;
+			}
+		}
+	}
+}
+
+namespace Android.App {
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public class Application : Android.Content.Context {
+		/// <summary>A host app; its files folder is a new folder under the machine's temp folder.</summary>
+		public Application (string packageName)
+			: base (packageName, System.IO.Path.Combine (System.IO.Path.GetTempPath (), packageName, Guid.NewGuid ().ToString ("N"), "files"))
+		{
+		}
+	}
+}

@@ -1,0 +1,15 @@
+// The test host's own Java code (a namespace spelled as a Java package is Java-side to the
+// stand-in runtime): Java implementations of the bound callback interfaces.
+namespace picture.app.tests;
+
+public class PrefixLock : com.umeng.commonsdk.utils.FileLockCallback
+{
+	public bool onFileLock (Java.IO.File? file, int type) => type > 0 && file != null && file.Path.StartsWith ("/data/");
+	public bool onFileLock (string? path) => path != null && path.StartsWith ("/data/");
+	public bool onFileLock (string? path, object? obj) => obj != null && onFileLock (path);
+}
+
+public class KeyFilter : com.umeng.commonsdk.statistics.@internal.UMImprintPreProcessCallback
+{
+	public bool onPreProcessImprintKey (string? key, string? value) => key != null && key != "";
+}
