@@ -13,3 +13,13 @@ public class KeyFilter : com.umeng.commonsdk.statistics.@internal.UMImprintPrePr
 {
 	public bool onPreProcessImprintKey (string? key, string? value) => key != null && key != "";
 }
+
+/// <summary>A log-data protocol written in Java: counts the events it is given until its data is removed.</summary>
+public class CountingProtocol : com.umeng.commonsdk.framework.UMLogDataProtocol
+{
+	int count;
+
+	public void workEvent (object? obj, int eventType) => count++;
+	public Org.Json.JSONObject? setupReportData (long time) => new Org.Json.JSONObject ().Put ("count", count).Put ("time", time);
+	public void removeCacheData (object? obj) => count = 0;
+}

@@ -13,10 +13,21 @@ namespace Android.Content {
 		protected Context (string packageName, string filesDir)
 		{
 			PackageName = packageName;
+			ProcessName = packageName;
 			FilesDir = new Java.IO.File (filesDir);
 		}
 
 		public string PackageName { get; }
+
+		/// <summary>The process the app runs in; a sub-process is named "package:name".</summary>
+		public string ProcessName { get; set; }
+
+		public string VersionName { get; set; } = "1.0";
+
+		public int VersionCode { get; set; } = 1;
+
+		/// <summary>The active network ("wifi", "4G", ...), or null when the device is offline.</summary>
+		public string? NetworkType { get; set; }
 
 		public Java.IO.File FilesDir { get; }
 

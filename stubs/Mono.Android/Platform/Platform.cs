@@ -1,6 +1,9 @@
 // Stand-in for the Android and Java platform types that the bindings pass along: each is its own
 // Java object and hands its work to the .NET type that does it.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Nodes;
 using Android.Runtime;
 
 namespace Java.IO {
@@ -11,13 +14,40 @@ namespace Java.IO {
 			Path = path;
 		}
 
+		public File (File parent, string child) : this (System.IO.Path.Combine (parent.Path, child))
+		{
+		}
+
 		public string Path { get; }
+		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
+		public string Name => System.IO.Path.GetFileName (Path);
+		public bool IsDirectory => System.IO.Directory.Exists (Path);
+		public bool Exists () => System.IO.File.Exists (Path) || IsDirectory;
+		public long Length () => System.IO.File.Exists (Path) ? new System.IO.FileInfo (Path).Length : 0;
+		public bool Mkdirs () => !IsDirectory && System.IO.Directory.CreateDirectory (Path).Exists;
+
+		public bool Delete ()
+		{
+			if (!System.IO.File.Exists (Path))
+				return false;
+			System.IO.File.Delete (Path);
+			return true;
+		}
+
+		public File []? ListFiles () => IsDirectory ? System.IO.Directory.GetFileSystemEntries (Path).Order ().Select (p => new File (p)).ToArray () : null;
+
+		public override string ToString () => Path;
 	}
 }
 
 namespace Java.Util {
 	[Register ("java/util/Properties", DoNotGenerateAcw = true)]
 	public class Properties : Java.Lang.Object {
+	}
+
+	/// <summary>java.util.List, as the Java side declares a list it is given.</summary>
+	[Register ("java/util/List", "", "")]
+	public interface IList : IJavaObject, Java.Interop.IJavaPeerable {
 	}
 
 	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
@@ -50,10 +80,80 @@ namespace Java.Util.Regex {
 namespace Org.Json {
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public class JSONObject : Java.Lang.Object {
+		internal readonly JsonObject node;
+
+		public JSONObject () : this (new JsonObject ())
+		{
+		}
+
+		public JSONObject (string json) : this (JsonNode.Parse (json)!.AsObject ())
+		{
+		}
+
+		internal JSONObject (JsonObject node)
+		{
+			this.node = node;
+		}
+
+		public JSONObject Put (string name, object? value)
+		{
+			node [name] = Json.ToNode (value);
+			return this;
+		}
+
+		public bool Has (string name) => node.ContainsKey (name);
+		public int Length () => node.Count;
+		public IEnumerable<string> Keys () => node.Select (p => p.Key).ToList ();
+		public string? OptString (string name) => Json.Text (node [name]);
+		public long OptLong (string name) => node [name] is JsonValue v && v.TryGetValue<long> (out var l) ? l : 0;
+		public JSONObject? OptJSONObject (string name) => node [name] is JsonObject o ? new JSONObject (o) : null;
+		public JSONArray? OptJSONArray (string name) => node [name] is JsonArray a ? new JSONArray (a) : null;
+		public override string ToString () => node.ToJsonString ();
 	}
 
 	[Register ("org/json/JSONArray", DoNotGenerateAcw = true)]
 	public class JSONArray : Java.Lang.Object {
+		internal readonly JsonArray node;
+
+		public JSONArray () : this (new JsonArray ())
+		{
+		}
+
+		public JSONArray (string json) : this (JsonNode.Parse (json)!.AsArray ())
+		{
+		}
+
+		internal JSONArray (JsonArray node)
+		{
+			this.node = node;
+		}
+
+		public JSONArray Put (object? value)
+		{
+			node.Add (Json.ToNode (value));
+			return this;
+		}
+
+		public int Length () => node.Count;
+		public string? OptString (int index) => Json.Text (node [index]);
+		public JSONObject? OptJSONObject (int index) => node [index] is JsonObject o ? new JSONObject (o) : null;
+		public override string ToString () => node.ToJsonString ();
+	}
+
+	static class Json {
+		public static JsonNode? ToNode (object? value)
+		{
+			switch (value) {
+			case null: return null;
+			case JSONObject o: return o.node.Parent == null ? o.node : o.node.DeepClone ();
+			case JSONArray a: return a.node.Parent == null ? a.node : a.node.DeepClone ();
+			case Java.Lang.Integer i: return JsonValue.Create (i.IntValue ());
+			case bool or int or long or double: return JsonValue.Create (value);
+			default: return JsonValue.Create (value.ToString ());
+			}
+		}
+
+		public static string? Text (JsonNode? node) => node is JsonValue v && v.TryGetValue<string> (out var s) ? s : node?.ToJsonString ();
 	}
 }
 

@@ -8,7 +8,7 @@ using System.Linq;
 namespace Android.Runtime {
 
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
-	public class JavaList : Java.Lang.Object, IList {
+	public class JavaList : Java.Lang.Object, IList, Java.Util.IList {
 		internal readonly List<object?> items;
 
 		public JavaList () : this (new List<object?> ())

@@ -56,6 +56,13 @@ namespace Java.Lang {
 			Handle = IntPtr.Zero;
 		}
 
+		/// <summary>The Java object's toString.</summary>
+		public override string? ToString ()
+		{
+			var target = Handle == IntPtr.Zero ? null : Jvm.Target (Handle);
+			return target == null || target == this || target is IManagedObject ? base.ToString () : target.ToString ();
+		}
+
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
 			return GetObject<T> (handle, transfer);
