@@ -18,26 +18,16 @@ namespace com.umeng.commonsdk.framework {
 		JSONObject? setupReportData (long time);
 		void workEvent (object? obj, int eventType);
 
-		public sealed class UMBusinessType {
-			public static readonly UMBusinessType U_APP = new ("U_APP"), U_INTERNAL = new ("U_INTERNAL"), U_ZeroEnv = new ("U_ZeroEnv");
-			readonly string constant;
+		public sealed class UMBusinessType : java.lang.Enum {
+			public static readonly UMBusinessType U_APP = new ("U_APP", 0), U_INTERNAL = new ("U_INTERNAL", 1), U_ZeroEnv = new ("U_ZeroEnv", 2);
 
-			UMBusinessType (string constant)
+			UMBusinessType (string name, int ordinal) : base (name, ordinal)
 			{
-				this.constant = constant;
 			}
 
 			public static UMBusinessType [] values () => new [] { U_APP, U_INTERNAL, U_ZeroEnv };
 
-			public static UMBusinessType valueOf (string? name)
-			{
-				if (name == null)
-					throw new NullReferenceException ("Name is null");
-				return values ().FirstOrDefault (v => v.constant == name)
-					?? throw new ArgumentException ("No enum constant com.umeng.commonsdk.framework.UMLogDataProtocol.UMBusinessType." + name);
-			}
-
-			public override string ToString () => constant;
+			public static UMBusinessType valueOf (string? name) => ValueOf (values (), name);
 		}
 	}
 

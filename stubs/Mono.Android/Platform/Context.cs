@@ -31,6 +31,39 @@ namespace Android.Content {
 
 		public Java.IO.File FilesDir { get; }
 
+		/// <summary>The app's label.</summary>
+		public string? Label { get; set; }
+
+		public int TargetSdkVersion { get; set; } = 30;
+
+		public bool Debuggable { get; set; }
+
+		/// <summary>The bytes of the certificate the app is signed with.</summary>
+		public byte []? SigningCertificate { get; set; }
+
+		/// <summary>The manifest: meta-data, requested permissions, components (class names), intent-filter data.</summary>
+		public IDictionary<string, string> MetaData { get; } = new Dictionary<string, string> ();
+		public ISet<string> Permissions { get; } = new HashSet<string> ();
+		public ISet<string> Components { get; } = new HashSet<string> ();
+		public ISet<string> IntentFilterData { get; } = new HashSet<string> ();
+
+		/// <summary>Resource names as "type/name".</summary>
+		public ISet<string> ResourceNames { get; } = new HashSet<string> ();
+
+		/// <summary>Other packages installed on the device, with their version name and code.</summary>
+		public IDictionary<string, (string Name, int Code)> InstalledPackages { get; } = new Dictionary<string, (string, int)> ();
+
+		// The device, as a host or a test describes it.
+		public int DisplayWidth { get; set; } = 1080;
+		public int DisplayHeight { get; set; } = 1920;
+		public float Density { get; set; } = 3;
+		public string? Imsi { get; set; }
+		public string? SimOperator { get; set; }
+		public string? NetworkOperator { get; set; }
+		public string? NetworkOperatorName { get; set; }
+		public string? SubOSName { get; set; }
+		public string? SubOSVersion { get; set; }
+
 		/// <summary>XML resources by resource id, as their text.</summary>
 		public IDictionary<int, string> XmlResources { get; } = new Dictionary<int, string> ();
 

@@ -43,6 +43,11 @@ namespace Java.IO {
 namespace Java.Util {
 	[Register ("java/util/Properties", DoNotGenerateAcw = true)]
 	public class Properties : Java.Lang.Object {
+		readonly Dictionary<string, string> values = new ();
+
+		public string? GetProperty (string key) => values.TryGetValue (key, out var v) ? v : null;
+		public void SetProperty (string key, string value) => values [key] = value;
+		public ICollection<string> StringPropertyNames () => values.Keys.ToList ();
 	}
 
 	/// <summary>java.util.List, as the Java side declares a list it is given.</summary>
@@ -52,6 +57,16 @@ namespace Java.Util {
 
 	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
 	public sealed class Locale : Java.Lang.Object {
+		readonly System.Globalization.CultureInfo culture;
+
+		public Locale (System.Globalization.CultureInfo culture)
+		{
+			this.culture = culture;
+		}
+
+		public string Language => culture.TwoLetterISOLanguageName;
+		public string Country => culture.Name.Contains ('-') ? new System.Globalization.RegionInfo (culture.Name).TwoLetterISORegionName : "";
+		public override string ToString () => Country.Length == 0 ? Language : Language + "_" + Country;
 	}
 }
 
@@ -160,6 +175,23 @@ namespace Org.Json {
 namespace Javax.Microedition.Khronos.Opengles {
 	[Register ("javax/microedition/khronos/opengles/GL10", "", "")]
 	public interface IGL10 : IJavaObject, Java.Interop.IJavaPeerable {
+		const int GlVendor = 0x1F00;
+		const int GlRenderer = 0x1F01;
+
+		string? GlGetString (int name);
+	}
+
+	/// <summary>A stand-in for a renderer's GL context: it answers the vendor and renderer its creator gave it.</summary>
+	public class StandInGL10 : Java.Lang.Object, IGL10 {
+		readonly string vendor, renderer;
+
+		public StandInGL10 (string vendor, string renderer)
+		{
+			this.vendor = vendor;
+			this.renderer = renderer;
+		}
+
+		public string? GlGetString (int name) => name == IGL10.GlVendor ? vendor : name == IGL10.GlRenderer ? renderer : null;
 	}
 }
 
