@@ -1,4 +1,7 @@
 using Android.Runtime;
+using Com.Umeng.Common;
+using Com.Umeng.Commonsdk.Debug;
+using Com.Umeng.Commonsdk.Listener;
 using Com.Umeng.Commonsdk.Statistics.Internal;
 using Com.Umeng.Commonsdk.Utils;
 using Xunit;
@@ -62,5 +65,47 @@ public class CallbackTests
 		var java = Java.Lang.Object.GetObject<IUMImprintPreProcessCallback> (JNIEnv.StartCreateInstance ("picture/app/tests/KeyFilter", "()V"), JniHandleOwnership.TransferLocalRef);
 		Assert.True (java.OnPreProcessImprintKey ("ok", null));
 		Assert.False (java.OnPreProcessImprintKey (null, "ok"));
+	}
+
+	class Everything : Java.Lang.Object, ISysListener, IUInterface, IOnGetOaidListener, IUMImprintChangeCallback, IOnMessageSendListener
+	{
+		public readonly List<string> Calls = new ();
+		public void OnAppPause () => Calls.Add ("pause");
+		public void OnAppResume () => Calls.Add ("resume");
+		public void Log (string p0, string p1) => Calls.Add ($"log {p0} {p1}");
+		public void OnGetOaid (string p0) => Calls.Add ("oaid " + p0);
+		public void OnImprintValueChanged (string p0, string p1) => Calls.Add ($"imprint {p0} {p1}");
+		public void OnMessageSend () => Calls.Add ("sent");
+	}
+
+	static unsafe void CallVoid (IJavaObject target, string name, string signature, params string [] args)
+	{
+		var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), name, signature);
+		var values = args.Select (a => new JValue (JNIEnv.NewString (a))).ToArray ();
+		fixed (JValue* p = values)
+			JNIEnv.CallVoidMethod (target.Handle, id, p);
+	}
+
+	[Fact]
+	public void EveryCallbackInterfaceCrossesBothWays ()
+	{
+		var mine = new Everything ();
+		CallVoid (mine, "onAppPause", "()V");
+		CallVoid (mine, "onAppResume", "()V");
+		CallVoid (mine, "log", "(Ljava/lang/String;Ljava/lang/String;)V", "tag", "text");
+		CallVoid (mine, "onGetOaid", "(Ljava/lang/String;)V", "oaid-1");
+		CallVoid (mine, "onImprintValueChanged", "(Ljava/lang/String;Ljava/lang/String;)V", "k", "v");
+		CallVoid (mine, "onMessageSend", "()V");
+		var expected = new [] { "pause", "resume", "log tag text", "oaid oaid-1", "imprint k v", "sent" };
+		Assert.Equal (expected, mine.Calls);
+
+		var handle = JNIEnv.StartCreateInstance ("picture/app/tests/EverythingInJava", "()V");
+		Java.Lang.Object.GetObject<ISysListener> (handle, JniHandleOwnership.DoNotTransfer).OnAppPause ();
+		Java.Lang.Object.GetObject<ISysListener> (handle, JniHandleOwnership.DoNotTransfer).OnAppResume ();
+		Java.Lang.Object.GetObject<IUInterface> (handle, JniHandleOwnership.DoNotTransfer).Log ("tag", "text");
+		Java.Lang.Object.GetObject<IOnGetOaidListener> (handle, JniHandleOwnership.DoNotTransfer).OnGetOaid ("oaid-1");
+		Java.Lang.Object.GetObject<IUMImprintChangeCallback> (handle, JniHandleOwnership.DoNotTransfer).OnImprintValueChanged ("k", "v");
+		Java.Lang.Object.GetObject<IOnMessageSendListener> (handle, JniHandleOwnership.DoNotTransfer).OnMessageSend ();
+		Assert.Equal (expected, picture.app.tests.EverythingInJava.Calls);
 	}
 }

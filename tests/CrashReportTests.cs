@@ -12,18 +12,12 @@ public class CrashReportTests
 		var info = new CustomInfo ("app-42");
 		Assert.Equal ("app-42", info.MAppId);
 		info.MDebug = true;
-		info.MMaxCustomLogFilesCount = 7;
 		info.MDisableSignals = 1L << 40;
-		info.MCrashLogsFolderName = "crashes";
-
 		var copy = new CustomInfo (info);
-		Assert.Equal ("app-42", copy.MAppId);
-		Assert.True (copy.MDebug);
-		Assert.Equal (7, copy.MMaxCustomLogFilesCount);
-		Assert.Equal (1L << 40, copy.MDisableSignals);
-		Assert.Equal ("crashes", copy.MCrashLogsFolderName);
+		Assert.Equal (("app-42", true, 1L << 40), (copy.MAppId, copy.MDebug, copy.MDisableSignals));
 
 		var blank = new CustomInfo ();
+		Assert.Null (blank.MAppId);
 		Assert.False (blank.MDebug);
 		Assert.Equal (0, blank.MMaxCustomLogFilesCount);
 	}
@@ -76,6 +70,21 @@ public class CrashReportTests
 		Assert.Equal (100, CrashStatKey.AppStartTimes);
 		Assert.Equal (1, ExitType.NormalExit);
 		Assert.Equal (3, CrashClient.EventTypeAddCrashStats);
+	}
+
+	[Fact]
+	public void EveryFieldKeepsItsOwnValue ()
+	{
+		foreach (var source in new Java.Lang.Object [] { new CustomInfo (), new CustomLogInfo (null, null), new DumpFileInfo (null, null, 0) }) {
+			var props = source.GetType ().GetProperties ().Where (p => p.CanWrite && p.PropertyType != typeof (System.Collections.IList) && p.PropertyType != typeof (StringBuffer)).ToArray ();
+			object Value (System.Reflection.PropertyInfo p, int i) => p.PropertyType == typeof (bool) ? i % 2 == 0 : p.PropertyType == typeof (int) ? i + 1
+				: p.PropertyType == typeof (long) ? (i + 1) * 10_000_000_000L : (object) ("v" + i);
+			for (int i = 0; i < props.Length; i++)
+				props [i].SetValue (source, Value (props [i], i));
+			var copy = Activator.CreateInstance (source.GetType (), source)!;
+			for (int i = 0; i < props.Length; i++)
+				Assert.Equal (Value (props [i], i), props [i].GetValue (copy));
+		}
 	}
 
 	[Fact]

@@ -23,3 +23,17 @@ public class CountingProtocol : com.umeng.commonsdk.framework.UMLogDataProtocol
 	public Org.Json.JSONObject? setupReportData (long time) => new Org.Json.JSONObject ().Put ("count", count).Put ("time", time);
 	public void removeCacheData (object? obj) => count = 0;
 }
+
+/// <summary>Java implementations of the void callback interfaces, noting each call.</summary>
+public class EverythingInJava : com.umeng.common.ISysListener, com.umeng.commonsdk.debug.UInterface, com.umeng.commonsdk.listener.OnGetOaidListener,
+	com.umeng.commonsdk.statistics.@internal.UMImprintChangeCallback, com.umeng.commonsdk.utils.onMessageSendListener
+{
+	public static readonly List<string> Calls = new ();
+
+	public void onAppPause () => Calls.Add ("pause");
+	public void onAppResume () => Calls.Add ("resume");
+	public void log (string? tag, string? message) => Calls.Add ($"log {tag} {message}");
+	public void onGetOaid (string? oaid) => Calls.Add ("oaid " + oaid);
+	public void onImprintValueChanged (string? key, string? value) => Calls.Add ($"imprint {key} {value}");
+	public void onMessageSend () => Calls.Add ("sent");
+}
