@@ -19,9 +19,9 @@ namespace com.umeng.commonsdk.framework {
 		void workEvent (object? obj, int eventType);
 
 		public sealed class UMBusinessType : java.lang.Enum {
-			public static readonly UMBusinessType U_APP = new ("U_APP", 0), U_INTERNAL = new ("U_INTERNAL", 1), U_ZeroEnv = new ("U_ZeroEnv", 2);
+			public static readonly UMBusinessType U_APP = new ("U_APP"), U_INTERNAL = new ("U_INTERNAL"), U_ZeroEnv = new ("U_ZeroEnv");
 
-			UMBusinessType (string name, int ordinal) : base (name, ordinal)
+			UMBusinessType (string name) : base (name)
 			{
 			}
 

@@ -5,17 +5,11 @@ using System.Linq;
 namespace java.lang {
 	public abstract class Enum {
 		readonly string constant;
-		readonly int position;
 
-		protected Enum (string name, int ordinal)
+		protected Enum (string name)
 		{
 			constant = name;
-			position = ordinal;
 		}
-
-		public string name () => constant;
-
-		public int ordinal () => position;
 
 		public override string ToString () => constant;
 

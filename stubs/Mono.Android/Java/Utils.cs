@@ -280,10 +280,10 @@ namespace com.umeng.commonsdk.statistics.proto {
 
 	/// <summary>The constants' values are placeholders for the real jar's.</summary>
 	public sealed class Gender : java.lang.Enum {
-		public static readonly Gender MALE = new ("MALE", 0, 0), FEMALE = new ("FEMALE", 1, 1), UNKNOWN = new ("UNKNOWN", 2, 2);
+		public static readonly Gender MALE = new ("MALE", 0), FEMALE = new ("FEMALE", 1), UNKNOWN = new ("UNKNOWN", 2);
 		readonly int value;
 
-		Gender (string name, int ordinal, int value) : base (name, ordinal)
+		Gender (string name, int value) : base (name)
 		{
 			this.value = value;
 		}

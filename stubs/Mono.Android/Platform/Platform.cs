@@ -14,17 +14,7 @@ namespace Java.IO {
 			Path = path;
 		}
 
-		public File (File parent, string child) : this (System.IO.Path.Combine (parent.Path, child))
-		{
-		}
-
 		public string Path { get; }
-		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
-		public string Name => System.IO.Path.GetFileName (Path);
-		public bool IsDirectory => System.IO.Directory.Exists (Path);
-		public bool Exists () => System.IO.File.Exists (Path) || IsDirectory;
-		public long Length () => System.IO.File.Exists (Path) ? new System.IO.FileInfo (Path).Length : 0;
-		public bool Mkdirs () => !IsDirectory && System.IO.Directory.CreateDirectory (Path).Exists;
 
 		public bool Delete ()
 		{
@@ -33,10 +23,6 @@ namespace Java.IO {
 			System.IO.File.Delete (Path);
 			return true;
 		}
-
-		public File []? ListFiles () => IsDirectory ? System.IO.Directory.GetFileSystemEntries (Path).Order ().Select (p => new File (p)).ToArray () : null;
-
-		public override string ToString () => Path;
 	}
 }
 
@@ -47,7 +33,6 @@ namespace Java.Util {
 
 		public string? GetProperty (string key) => values.TryGetValue (key, out var v) ? v : null;
 		public void SetProperty (string key, string value) => values [key] = value;
-		public ICollection<string> StringPropertyNames () => values.Keys.ToList ();
 	}
 
 	/// <summary>java.util.List, as the Java side declares a list it is given.</summary>
@@ -65,8 +50,6 @@ namespace Java.Util {
 		}
 
 		public string Language => culture.TwoLetterISOLanguageName;
-		public string Country => culture.Name.Contains ('-') ? new System.Globalization.RegionInfo (culture.Name).TwoLetterISORegionName : "";
-		public override string ToString () => Country.Length == 0 ? Language : Language + "_" + Country;
 	}
 }
 
@@ -85,8 +68,6 @@ namespace Java.Util.Regex {
 			_ = new System.Text.RegularExpressions.Regex (regex);
 			return new Pattern (regex);
 		}
-
-		public string PatternString () => regex;
 
 		public bool Matches (string input) => System.Text.RegularExpressions.Regex.IsMatch (input, "^(?:" + regex + ")$");
 	}
@@ -116,11 +97,8 @@ namespace Org.Json {
 			return this;
 		}
 
-		public bool Has (string name) => node.ContainsKey (name);
 		public int Length () => node.Count;
-		public IEnumerable<string> Keys () => node.Select (p => p.Key).ToList ();
 		public string? OptString (string name) => Json.Text (node [name]);
-		public long OptLong (string name) => node [name] is JsonValue v && v.TryGetValue<long> (out var l) ? l : 0;
 		public JSONObject? OptJSONObject (string name) => node [name] is JsonObject o ? new JSONObject (o) : null;
 		public JSONArray? OptJSONArray (string name) => node [name] is JsonArray a ? new JSONArray (a) : null;
 		public override string ToString () => node.ToJsonString ();
@@ -149,9 +127,7 @@ namespace Org.Json {
 			return this;
 		}
 
-		public int Length () => node.Count;
 		public string? OptString (int index) => Json.Text (node [index]);
-		public JSONObject? OptJSONObject (int index) => node [index] is JsonObject o ? new JSONObject (o) : null;
 		public override string ToString () => node.ToJsonString ();
 	}
 

@@ -111,8 +111,6 @@ namespace Java.Lang {
 		}
 
 		public int IntValue () => value;
-
-		public override string ToString () => value.ToString ();
 	}
 
 	[Register ("java/lang/StringBuffer", DoNotGenerateAcw = true)]
