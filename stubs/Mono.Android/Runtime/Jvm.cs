@@ -299,6 +299,8 @@ namespace Android.Runtime {
 		public static unsafe object?[] Args (string sig, long* values)
 		{
 			var ps = Params (sig);
+			if (values == null && ps.Count > 0)
+				throw new InvalidOperationException ($"JNI ERROR: no arguments given for {sig}");
 			var args = new object? [ps.Count];
 			for (int i = 0; i < args.Length; i++)
 				args [i] = FromJni (ps [i], values [i]);
