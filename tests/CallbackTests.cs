@@ -1,6 +1,7 @@
 using Android.Runtime;
 using Com.Umeng.Common;
 using Com.Umeng.Commonsdk.Debug;
+using Com.Umeng.Commonsdk.Framework;
 using Com.Umeng.Commonsdk.Listener;
 using Com.Umeng.Commonsdk.Statistics.Internal;
 using Com.Umeng.Commonsdk.Utils;
@@ -67,7 +68,7 @@ public class CallbackTests
 		Assert.False (java.OnPreProcessImprintKey (null, "ok"));
 	}
 
-	class Everything : Java.Lang.Object, ISysListener, IUInterface, IOnGetOaidListener, IUMImprintChangeCallback, IOnMessageSendListener
+	class Everything : Java.Lang.Object, ISysListener, IUInterface, IOnGetOaidListener, IUMImprintChangeCallback, IOnMessageSendListener, IUMSenderStateNotify
 	{
 		public readonly List<string> Calls = new ();
 		public void OnAppPause () => Calls.Add ("pause");
@@ -76,6 +77,8 @@ public class CallbackTests
 		public void OnGetOaid (string p0) => Calls.Add ("oaid " + p0);
 		public void OnImprintValueChanged (string p0, string p1) => Calls.Add ($"imprint {p0} {p1}");
 		public void OnMessageSend () => Calls.Add ("sent");
+		public void OnConnectionAvailable () => Calls.Add ("online");
+		public void OnSenderIdle () => Calls.Add ("idle");
 	}
 
 	static unsafe void CallVoid (IJavaObject target, string name, string signature, params string [] args)
@@ -96,7 +99,9 @@ public class CallbackTests
 		CallVoid (mine, "onGetOaid", "(Ljava/lang/String;)V", "oaid-1");
 		CallVoid (mine, "onImprintValueChanged", "(Ljava/lang/String;Ljava/lang/String;)V", "k", "v");
 		CallVoid (mine, "onMessageSend", "()V");
-		var expected = new [] { "pause", "resume", "log tag text", "oaid oaid-1", "imprint k v", "sent" };
+		CallVoid (mine, "onConnectionAvailable", "()V");
+		CallVoid (mine, "onSenderIdle", "()V");
+		var expected = new [] { "pause", "resume", "log tag text", "oaid oaid-1", "imprint k v", "sent", "online", "idle" };
 		Assert.Equal (expected, mine.Calls);
 
 		var handle = JNIEnv.StartCreateInstance ("picture/app/tests/EverythingInJava", "()V");
@@ -106,6 +111,8 @@ public class CallbackTests
 		Java.Lang.Object.GetObject<IOnGetOaidListener> (handle, JniHandleOwnership.DoNotTransfer).OnGetOaid ("oaid-1");
 		Java.Lang.Object.GetObject<IUMImprintChangeCallback> (handle, JniHandleOwnership.DoNotTransfer).OnImprintValueChanged ("k", "v");
 		Java.Lang.Object.GetObject<IOnMessageSendListener> (handle, JniHandleOwnership.DoNotTransfer).OnMessageSend ();
+		Java.Lang.Object.GetObject<IUMSenderStateNotify> (handle, JniHandleOwnership.DoNotTransfer).OnConnectionAvailable ();
+		Java.Lang.Object.GetObject<IUMSenderStateNotify> (handle, JniHandleOwnership.DoNotTransfer).OnSenderIdle ();
 		Assert.Equal (expected, picture.app.tests.EverythingInJava.Calls);
 	}
 }

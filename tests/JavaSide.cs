@@ -26,7 +26,7 @@ public class CountingProtocol : com.umeng.commonsdk.framework.UMLogDataProtocol
 
 /// <summary>Java implementations of the void callback interfaces, noting each call.</summary>
 public class EverythingInJava : com.umeng.common.ISysListener, com.umeng.commonsdk.debug.UInterface, com.umeng.commonsdk.listener.OnGetOaidListener,
-	com.umeng.commonsdk.statistics.@internal.UMImprintChangeCallback, com.umeng.commonsdk.utils.onMessageSendListener
+	com.umeng.commonsdk.statistics.@internal.UMImprintChangeCallback, com.umeng.commonsdk.utils.onMessageSendListener, com.umeng.commonsdk.framework.UMSenderStateNotify
 {
 	public static readonly List<string> Calls = new ();
 
@@ -36,4 +36,6 @@ public class EverythingInJava : com.umeng.common.ISysListener, com.umeng.commons
 	public void onGetOaid (string? oaid) => Calls.Add ("oaid " + oaid);
 	public void onImprintValueChanged (string? key, string? value) => Calls.Add ($"imprint {key} {value}");
 	public void onMessageSend () => Calls.Add ("sent");
+	public void onConnectionAvailable () => Calls.Add ("online");
+	public void onSenderIdle () => Calls.Add ("idle");
 }
