@@ -71,9 +71,7 @@ namespace Android.Runtime {
 
 		public new static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			var list = (JavaList?) Jvm.Target (handle);
-			if ((transfer & JniHandleOwnership.TransferLocalRef) != 0)
-				JNIEnv.DeleteLocalRef (handle);
+			var list = (JavaList?) JavaList.FromJniHandle (handle, transfer);
 			return list as IList<T> ?? (list == null ? null : new JavaList<T> (list.items));
 		}
 
