@@ -169,17 +169,17 @@ namespace Com.Umeng.Cconfig {
 		{
 			// A Java string is created for the key before the call and is always deleted in
 			// finally; a null key is passed on to Java as null.
-			var p0_ = JNIEnv.NewString (p0);
+			var native_p0 = JNIEnv.NewString (p0);
 			const string __id = "getConfigValue.(Ljava/lang/String;)Ljava/lang/String;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0_);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// A null Java result comes back as a null string, for example when the key has no
 				// value.
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (p0_);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
@@ -206,16 +206,16 @@ namespace Com.Umeng.Cconfig {
 		{
 			// The Java string is created before the argument array and released in finally, even
 			// if the Java call throws.
-			var p2_ = JNIEnv.NewString (p2);
+			var native_p2 = JNIEnv.NewString (p2);
 			const string __id = "handlerMessage.(ILjava/lang/Object;Ljava/lang/String;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (p1);
-				__args [2] = new JniArgumentValue (p2_);
+				__args [2] = new JniArgumentValue (native_p2);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (p2_);
+				JNIEnv.DeleteLocalRef (native_p2);
 				// p1 is passed by handle only, so it must stay alive until the Java call has
 				// finished.
 				global::System.GC.KeepAlive (p1);
